@@ -8,7 +8,7 @@ namespace lasharik
 	/// </summary>
 	public class ogame : System.Windows.Forms.Form
 	{
-		private System.ComponentModel.IContainer components;
+		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.MainMenu mainMenu1;
 		private System.Windows.Forms.MenuItem menuItem1;
 		private System.Windows.Forms.Label label1;
